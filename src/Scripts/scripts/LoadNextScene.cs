@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class LoadNextScene : MonoBehaviour {
+
+	public string scene;
+	void OnMouseDown () {
+		Application.LoadLevel (scene);
+		
+	}
+}
